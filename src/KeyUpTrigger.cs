@@ -87,7 +87,8 @@ namespace GlobalTriggers
 		{
 			// If key is pressed and it's the one selected by user show expose
 			// when idle, or hide it when already in expose mode
-			if(args.KeyCode == m_oKey)
+			// KeyCode drops the modifiers, so a key set with them is matched on KeyData
+			if(args.KeyCode == m_oKey || args.KeyData == m_oKey)
 			{
 				// Only Idle and Exposing react to the key; in any other state, such as Numbers,
 				// releasing it does nothing.

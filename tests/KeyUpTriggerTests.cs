@@ -42,6 +42,10 @@ namespace GlobalTriggers.Tests
 			trigger.OnKeyUp(new KeyEventArgs(Keys.F2));
 			Assert.Equal(1, shown);
 			Assert.Equal("Keyboard trigger : F2", trigger.Description);
+
+			trigger.Key = Keys.F2 | Keys.Control;
+			trigger.OnKeyUp(new KeyEventArgs(Keys.F2 | Keys.Control));
+			Assert.Equal(2, shown);
 		}
 	}
 }
