@@ -57,7 +57,7 @@ namespace GlobalTriggers
 		
 		#endregion
 
-		#region ITrigger Members
+		#region TriggerBase Members
 
 		public override string Description
 		{
