@@ -6,7 +6,6 @@ using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Media.Effects;
 using System.Windows.Controls;
-using Geometry=System.Windows.Media.PathGeometry;
 
 namespace GlobalTriggers
 {
